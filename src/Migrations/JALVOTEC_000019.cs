@@ -1,0 +1,22 @@
+namespace AgricolaData.Migrations
+{
+    using System;
+    using System.Data.Entity.Migrations;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.4.4")]
+    public sealed partial class JALVOTEC_000019 : DbMigration
+    {
+        
+        public override void Up()
+        {
+            AddColumn("CAT.Producto", "GrabaICE", c => c.Boolean());
+            AddColumn("CAT.Producto", "TarifaIce", c => c.Decimal(precision: 18, scale: 2));
+        }
+        
+        public override void Down()
+        {
+            DropColumn("CAT.Producto", "TarifaIce");
+            DropColumn("CAT.Producto", "GrabaICE");
+        }
+    }
+}

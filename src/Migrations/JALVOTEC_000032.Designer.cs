@@ -1,0 +1,27 @@
+namespace AgricolaData.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
+    public sealed partial class JALVOTEC_000032 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(JALVOTEC_000032));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202208240125422_JALVOTEC_00.00.32"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace AgricolaData.Migrations
+{
+    using System;
+    using System.Data.Entity.Migrations;
+    
+    public partial class JALVOTEC_000091 : DbMigration
+    {
+        public override void Up()
+        {
+            // No foreign keys reference this table, so it can be created or dropped independently
+            // of other tables.
+            CreateTable(
+                "CAT.MensajeArchivoNotificacion",
+                c => new
+                    {
+                        IdMensajeNotificacion = c.Long(nullable: false, identity: true),
+                        Ambiente = c.String(),
+                        Archivo = c.String(),
+                        EsNotificacion = c.Boolean(nullable: false),
+                        IdMensaje = c.String(),
+                        Mensaje = c.DateTime(),
+                        Modulo = c.String(),
+                        TipoMensaje = c.DateTime(),
+                        UsuarioAdicionCrea = c.String(),
+                        UsuarioModificacionModifica = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdMensajeNotificacion);
+        }
+        
+        /// <summary>
+        /// Dropping discards every stored message; Up recreates the table empty.
+        /// </summary>
+        public override void Down()
+        {
+            DropTable("CAT.MensajeArchivoNotificacion");
+        }
+    }
+}
