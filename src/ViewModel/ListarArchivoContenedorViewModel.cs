@@ -224,6 +224,12 @@ namespace AgricolaData.ViewModel
     {
 
     }
+    /// <summary>
+    /// Base of the XML signing request; FirmaXmlDto adds nothing to it.
+    /// </summary>
+    public class GenerarXmlDTO
+    {
+    }
     public class RespuestaRecepcionSri
     {
         public string RespuestaRecepcion { get; set; }

@@ -56,6 +56,9 @@ namespace AgricolaData.ViewModel
             Aplicaciones = new List<ItemAplicacionesViewModel>();
         }
     }
+    public class ItemAplicacionesViewModel
+    {
+    }
     public class ListarCierreViewModel
     {
         public List<ItemCierreViewModel> Movimientos;
