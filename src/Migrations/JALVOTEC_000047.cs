@@ -7,16 +7,16 @@ namespace AgricolaData.Migrations
     {
         public override void Up()
         {
-            // Both columns are nullable, so withholding documents already stored get null for
-            // them.
+            // PeriodoFiscal is nullable, so withholding documents already stored get null for it.
+            // FechaAutorizacion exists since JALVOTEC_000038 and becomes nullable.
             AddColumn("CONT.DocumentoCabeceraRetencion", "PeriodoFiscal", c => c.String());
-            AddColumn("CONT.DocumentoCabeceraRetencion", "FechaAutorizacion", c => c.DateTime());
+            AlterColumn("CONT.DocumentoCabeceraRetencion", "FechaAutorizacion", c => c.DateTime());
         }
         
         public override void Down()
         {
-            // Dropped in reverse order of Up.
-            DropColumn("CONT.DocumentoCabeceraRetencion", "FechaAutorizacion");
+            // Reverses Up in reverse order.
+            AlterColumn("CONT.DocumentoCabeceraRetencion", "FechaAutorizacion", c => c.DateTime(nullable: false));
             DropColumn("CONT.DocumentoCabeceraRetencion", "PeriodoFiscal");
         }
     }

@@ -28,12 +28,12 @@ namespace AgricolaData.Migrations
         
         public override void Up()
         {
-            AddColumn("CONT.DocumentoGuiaRemisionCabecera", "PuntoLlegada", c => c.String());
+            AlterColumn("CONT.DocumentoGuiaRemisionCabecera", "PuntoLlegada", c => c.String());
         }
         
         public override void Down()
         {
-            DropColumn("CONT.DocumentoGuiaRemisionCabecera", "PuntoLlegada");
+            AlterColumn("CONT.DocumentoGuiaRemisionCabecera", "PuntoLlegada", c => c.String(nullable: false, maxLength: 100));
         }
     }
 }

@@ -8,7 +8,7 @@ namespace AgricolaData.Migrations
         public override void Up()
         {
             // The foreign keys have no cascade delete, so a product or tax still referenced here
-            // cannot be deleted. The database does not check FechaDesde against FechaHasta or rows
+            // cannot be deleted. The database does not check FechaInicio against FechaFin or rows
             // that overlap.
             CreateTable(
                 "CONT.ImpuestoByDate",
@@ -17,15 +17,15 @@ namespace AgricolaData.Migrations
                         IdImpuestoByDate = c.Long(nullable: false, identity: true),
                         IdImpuesto = c.Long(nullable: false),
                         IdProducto = c.Long(nullable: false),
-                        FechaDesde = c.DateTime(nullable: false),
-                        FechaHasta = c.DateTime(nullable: false),
-                        Vigente = c.Boolean(nullable: false),
-                        FechaIngreso = c.DateTime(nullable: false),
-                        FechaModifica = c.DateTime(),
-                        FechaAnula = c.DateTime(),
-                        UsuarioIngresoId = c.String(),
-                        UsuarioModificaId = c.String(),
-                        UsuarioAnulaId = c.String(),
+                        FechaInicio = c.DateTime(nullable: false),
+                        FechaFin = c.DateTime(nullable: false),
+                        Activo = c.Boolean(nullable: false),
+                        FechaCreacion = c.DateTime(nullable: false),
+                        FechaModificacion = c.DateTime(),
+                        FechaEliminacion = c.DateTime(),
+                        UsuarioCreacion = c.String(),
+                        UsuarioModificacion = c.String(),
+                        UsuarioEliminacion = c.String(),
                     })
                 .PrimaryKey(t => t.IdImpuestoByDate)
                 .ForeignKey("CAT.Impuesto", t => t.IdImpuesto)

@@ -14,8 +14,8 @@ namespace AgricolaData.Migrations
                 c => new
                     {
                         IdSustentoTributario = c.Long(nullable: false, identity: true),
-                        Codigo = c.String(),
-                        Nombre = c.String(),
+                        NombreSustentoTributario = c.String(),
+                        CodigoSustentoTributario = c.String(),
                         Activo = c.Boolean(nullable: false),
                         FechaCreacion = c.DateTime(nullable: false),
                         FechaModificacion = c.DateTime(),

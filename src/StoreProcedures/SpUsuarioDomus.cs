@@ -1,4 +1,3 @@
-using ApoloData;
 using AgricolaData.Models;
 using System;
 using System.Data.SqlClient;
@@ -8,11 +7,11 @@ namespace AgricolaData.StoreProcedures
 {
     public class SpUsuarioDomus
     {
-        private Context _context = new Context();
+        private ApplicationDbContext _context = new ApplicationDbContext();
 
         public SpUsuarioDomus()
         {
-            this._context = new Context();
+            this._context = new ApplicationDbContext();
         }
    
         /// <summary>
