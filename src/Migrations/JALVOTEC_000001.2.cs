@@ -1,10 +1,9 @@
-namespace AgricolaData.Migrations
+namespace AgricolaData.Migrations.OtrosSistemas
 {
     using System;
     using System.Data.Entity.Migrations;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.4.4")]
-    public sealed partial class JALVOTEC_000001 : DbMigration
+    public sealed partial class JALVOTEC_000001_ITE : DbMigration
     {
         public override void Up()
         {

@@ -1,10 +1,10 @@
-namespace AgricolaData.Migrations {
+namespace AgricolaData.Migrations.OtrosSistemas {
     using System;
     using System.CodeDom.Compiler;
     using System.Data.Entity.Migrations;
     
     [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
-    public sealed partial class JALVOTEC_000001 : DbMigration, System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata {
+    public sealed partial class JALVOTEC_000001_Factura : DbMigration {
         public override void Up()
         {
             CreateTable(

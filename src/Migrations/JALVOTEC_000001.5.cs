@@ -1,4 +1,4 @@
-namespace AgricolaData.Migrations
+namespace AgricolaData.Migrations.OtrosSistemas
 {
     using System;
     using System.CodeDom.Compiler;
@@ -6,7 +6,7 @@ namespace AgricolaData.Migrations
     using System.Data.Entity.Migrations.Infrastructure;
     
     [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
-    public sealed partial class JALVOTEC_000001 : DbMigration, IMigrationMetadata
+    public sealed partial class JALVOTEC_000001_FAE : DbMigration
     {
         public override void Up()
         {

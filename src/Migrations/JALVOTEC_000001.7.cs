@@ -1,9 +1,9 @@
-namespace AgricolaData.Migrations
+namespace AgricolaData.Migrations.OtrosSistemas
 {
     using System;
     using System.Data.Entity.Migrations;
     
-    public partial class JALVOTEC_000001 : DbMigration
+    public partial class JALVOTEC_000001_Cfdi : DbMigration
     {
         public override void Up()
         {

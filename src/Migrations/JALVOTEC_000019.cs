@@ -3,7 +3,6 @@ namespace AgricolaData.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.4.4")]
     public sealed partial class JALVOTEC_000019 : DbMigration
     {
         

@@ -1,4 +1,4 @@
-namespace AgricolaData.Migrations
+namespace AgricolaData.Migrations.OtrosSistemas
 {
     using System.CodeDom.Compiler;
     using System.Data.Entity.Infrastructure.Annotations;
@@ -7,7 +7,7 @@ namespace AgricolaData.Migrations
     using System.Resources;
     
     [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
-    public sealed partial class JALVOTEC_000038 : IMigrationMetadata
+    public sealed partial class JALVOTEC_000038_THD : IMigrationMetadata
     {
         private readonly ResourceManager Resources = new ResourceManager(typeof(JALVOTEC_000038));
         

@@ -1,9 +1,9 @@
-namespace AgricolaData.Migrations
+namespace AgricolaData.Migrations.OtrosSistemas
 {
     using System;
     using System.Data.Entity.Migrations;
     
-    public partial class JALVOTEC_000038 : DbMigration
+    public partial class JALVOTEC_000038_FacturiAchizitie : DbMigration
     {
         /// <summary>
         /// Applies this step's schema changes. Every statement here has a matching reversal in

@@ -1,10 +1,10 @@
-namespace AgricolaData.Migrations
+namespace AgricolaData.Migrations.OtrosSistemas
 {
     using System;
     using System.Data.Entity.Infrastructure.Annotations;
     using System.Data.Entity.Migrations;
     
-    public partial class JALVOTEC_000038 : DbMigration
+    public partial class JALVOTEC_000038_THD : DbMigration
     {
         /// <summary>
         /// Every ID is an identity column, so the database assigns it and inserts must leave it

@@ -1,10 +1,29 @@
-namespace AgricolaData.Migrations
+namespace AgricolaData.Migrations.OtrosSistemas
 {
     using System;
     using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
     
-    public sealed partial class JALVOTEC_000079 : DbMigration
+    public sealed partial class JALVOTEC_000079_upgp : DbMigration, IMigrationMetadata
     {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(JALVOTEC_000079));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202305303529028_WELRAVEX_000079"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+        
         public override void Up()
         {
             // The table's identity column id is the only key. Nothing here prevents the same

@@ -1,9 +1,9 @@
-namespace AgricolaData.Migrations
+namespace AgricolaData.Migrations.OtrosSistemas
 {
     using System;
     using System.Data.Entity.Migrations;
     
-    public partial class JALVOTEC_000079 : DbMigration
+    public partial class JALVOTEC_000079_CH : DbMigration
     {
         /// <summary>
         /// Up applies the schema change; Down must stay its exact inverse.

@@ -1,4 +1,4 @@
-namespace AgricolaData.Migrations
+namespace AgricolaData.Migrations.OtrosSistemas
 {
     using System.CodeDom.Compiler;
     using System.Data.Entity.Migrations;
@@ -6,7 +6,7 @@ namespace AgricolaData.Migrations
     using System.Resources;
     
     [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
-    public sealed partial class JALVOTEC_000079 : IMigrationMetadata
+    public sealed partial class JALVOTEC_000079_CH : IMigrationMetadata
     {
         private readonly ResourceManager Resources = new ResourceManager(typeof(JALVOTEC_000079));
         

@@ -4,28 +4,10 @@ namespace AgricolaData.Migrations
     using System.CodeDom.Compiler;
     using System.Data.Entity.Migrations;
     using System.Data.Entity.Migrations.Infrastructure;
-    using System.Resources;
     
     [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
     public sealed partial class JALVOTEC_000079 : DbMigration, IMigrationMetadata
     {
-        private readonly ResourceManager Resources = new ResourceManager(typeof(JALVOTEC_000079));
-        
-        string IMigrationMetadata.Id
-        {
-            get { return "202305303529028_WELRAVEX_000079"; }
-        }
-        
-        string IMigrationMetadata.Source
-        {
-            get { return null; }
-        }
-        
-        string IMigrationMetadata.Target
-        {
-            get { return Resources.GetString("Target"); }
-        }
-        
         public override void Up()
         {
             CreateTable(
@@ -142,38 +124,6 @@ namespace AgricolaData.Migrations
                 .Index(t => t.IdProducto)
                 .Index(t => t.IdUnidadMedida);
             
-        }
-        
-        public override void Down()
-        {
-            DropForeignKey("CONT.DocumentoFacturaReembolso", "IdTipoDocumento", "CAT.TipoDocumento");
-            DropForeignKey("CONT.DocumentoFacturaReembolso", "IdRegimen", "CAT.Regimen");
-            DropForeignKey("CONT.DocumentoFacturaReembolso", "IdPuntoVenta", "CONF.PuntoVenta");
-            DropForeignKey("CONT.DocumentoFacturaReembolso", "IdPersonaReceptor", "CONF.Persona");
-            DropForeignKey("CONT.DocumentoFacturaReembolso", "IdPersona", "CONF.Persona");
-            DropForeignKey("CONT.DocumentoFacturaReembolso", "IdFormaPago", "CAT.FormaPago");
-            DropForeignKey("CONT.DocumentoFacturaReembolso", "IdImpuestoOrdenFacturacion", "CAT.Impuesto");
-            DropForeignKey("CONT.DocumentoFacturaReembolso", "IdEstablecimiento", "CONF.Establecimiento");
-            DropForeignKey("CONT.DocumentoFacturaReembolso", "IdEmpresaReceptora", "CAT.Empresa");
-            DropForeignKey("CONT.DocumentoFacturaReembolso", "IdEmpresa", "CAT.Empresa");
-            DropForeignKey("CONT.DocumentoFacturaReembolsoDetalle", "IdUnidadMedida", "CAT.UnidadMedida");
-            DropForeignKey("CONT.DocumentoFacturaReembolsoDetalle", "IdProducto", "CAT.Producto");
-            DropForeignKey("CONT.DocumentoFacturaReembolsoDetalle", "IdDocumentoFacturaReembolsoCabecera", "CONT.DocumentoFacturaReembolso");
-            DropIndex("CONT.DocumentoFacturaReembolso", new[] { "IdImpuestoOrdenFacturacion" });
-            DropIndex("CONT.DocumentoFacturaReembolso", new[] { "IdEmpresaReceptora" });
-            DropIndex("CONT.DocumentoFacturaReembolso", new[] { "IdPersonaReceptor" });
-            DropIndex("CONT.DocumentoFacturaReembolso", new[] { "IdRegimen" });
-            DropIndex("CONT.DocumentoFacturaReembolso", new[] { "IdFormaPago" });
-            DropIndex("CONT.DocumentoFacturaReembolso", new[] { "IdPersona" });
-            DropIndex("CONT.DocumentoFacturaReembolso", new[] { "IdPuntoVenta" });
-            DropIndex("CONT.DocumentoFacturaReembolso", new[] { "IdEstablecimiento" });
-            DropIndex("CONT.DocumentoFacturaReembolso", new[] { "IdEmpresa" });
-            DropIndex("CONT.DocumentoFacturaReembolso", new[] { "IdTipoDocumento" });
-            DropIndex("CONT.DocumentoFacturaReembolsoDetalle", new[] { "IdUnidadMedida" });
-            DropIndex("CONT.DocumentoFacturaReembolsoDetalle", new[] { "IdProducto" });
-            DropIndex("CONT.DocumentoFacturaReembolsoDetalle", new[] { "IdDocumentoFacturaReembolsoCabecera" });
-            DropTable("CONT.DocumentoFacturaReembolsoDetalle");
-            DropTable("CONT.DocumentoFacturaReembolso");
         }
     }
 }

@@ -1,6 +1,5 @@
 namespace AgricolaData.Migrations
 {
-    using Data;
     using System.CodeDom.Compiler;
     using System.Data.Entity.Migrations;
     using System.Data.Entity.Migrations.Infrastructure;
