@@ -36,6 +36,981 @@ namespace AgricolaData.Migrations
         }
         
         /// <summary>
+        /// Creates the initial schema: catalogs, companies, people, documents, billing orders,
+        /// plans, the SGR security tables and dbo.Sistema. Tables come in dependency order, so the
+        /// table a foreign key points at always exists before the table that holds the key.
+        /// </summary>
+        public override void Up()
+        {
+            CreateTable(
+                "CAT.ActividadEconomica",
+                c => new
+                    {
+                        IdActividadEconomica = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdActividadEconomica);
+            
+            CreateTable(
+                "FAC.ArchivoP12Dto",
+                c => new
+                    {
+                        IdArchivoP12 = c.Long(nullable: false, identity: true),
+                        FkEmpresa = c.Long(),
+                        Dfecontribuyente = c.String(),
+                        IdUsuario = c.Long(),
+                        Dfecontrasena = c.String(),
+                        Dfepruebaproduccion = c.Boolean(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdArchivoP12);
+            
+            CreateTable(
+                "SGR.SeguridadNiveles",
+                c => new
+                    {
+                        IdNivel = c.Long(nullable: false, identity: true),
+                        Nombre = c.String(),
+                    })
+                .PrimaryKey(t => t.IdNivel);
+            
+            CreateTable(
+                "SGR.SeguridadAreas",
+                c => new
+                    {
+                        IdArea = c.Long(nullable: false, identity: true),
+                        Nombre = c.String(),
+                        SecurityLevel_IdNivel = c.Long(),
+                    })
+                .PrimaryKey(t => t.IdArea)
+                .ForeignKey("SGR.SeguridadNiveles", t => t.SecurityLevel_IdNivel)
+                .Index(t => t.SecurityLevel_IdNivel);
+            
+            CreateTable(
+                "SGR.Permisos",
+                c => new
+                    {
+                        IdPermiso = c.Long(nullable: false, identity: true),
+                        IdArea = c.Long(nullable: false),
+                        Nombre = c.String(),
+                    })
+                .PrimaryKey(t => t.IdPermiso)
+                .ForeignKey("SGR.SeguridadAreas", t => t.IdArea)
+                .Index(t => t.IdArea);
+            
+            CreateTable(
+                "CAT.Banco",
+                c => new
+                    {
+                        IdBanco = c.Long(nullable: false, identity: true),
+                        Nombre = c.String(),
+                        Codigo = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdBanco);
+            
+            CreateTable(
+                "CAT.Categoria",
+                c => new
+                    {
+                        IdCategoria = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdCategoria);
+            
+            CreateTable(
+                "CAT.TipoContribuyenteRimpe",
+                c => new
+                    {
+                        IdTipoContribuyenteRimpe = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Descripcion = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdTipoContribuyenteRimpe);
+            
+            CreateTable(
+                "CAT.Regimen",
+                c => new
+                    {
+                        IdRegimen = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Descripcion = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdRegimen);
+            
+            CreateTable(
+                "CAT.TipoExportador",
+                c => new
+                    {
+                        IdTipoExportador = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdTipoExportador);
+            
+            CreateTable(
+                "CAT.Empresa",
+                c => new
+                    {
+                        IdEmpresa = c.Long(nullable: false, identity: true),
+                        IdUsuario = c.Long(nullable: false),
+                        EsContribuyenteEspecial = c.Boolean(nullable: false),
+                        Identificacion = c.String(),
+                        Ruc = c.String(),
+                        RazonSocial = c.String(),
+                        NombreComercial = c.String(),
+                        Direccion = c.String(),
+                        Telefono = c.String(),
+                        Extranjero = c.Boolean(nullable: false),
+                        Correo = c.String(),
+                        Correo2 = c.String(),
+                        EsAgenteRetencion = c.Boolean(),
+                        IdRegimen = c.Long(),
+                        NumIdentificacion = c.String(),
+                        ObligadoLlevarContabilidad = c.Boolean(),
+                        NumeroResolucion = c.String(),
+                        IdTipoExportador = c.Long(),
+                        IdTipoRegimen = c.Long(),
+                        Ciudad = c.String(),
+                        Movil = c.String(),
+                        IdActividadEconomica = c.Long(),
+                        IdTipoContribuyenteRimpe = c.Long(),
+                        leyendaestablecimientos = c.String(),
+                        leyendapuntoemision = c.String(),
+                        AmbienteSRI = c.Int(nullable: false),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdEmpresa)
+                .ForeignKey("CAT.ActividadEconomica", t => t.IdActividadEconomica)
+                .ForeignKey("CAT.TipoContribuyenteRimpe", t => t.IdTipoContribuyenteRimpe)
+                .ForeignKey("CAT.Regimen", t => t.IdRegimen)
+                .ForeignKey("CAT.TipoExportador", t => t.IdTipoExportador)
+                .Index(t => t.IdRegimen)
+                .Index(t => t.IdTipoExportador)
+                .Index(t => t.IdActividadEconomica)
+                .Index(t => t.IdTipoContribuyenteRimpe);
+            
+            CreateTable(
+                "CAT.TipoCuenta",
+                c => new
+                    {
+                        IdTipoCuenta = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdTipoCuenta);
+            
+            CreateTable(
+                "CAT.CuentasBancariaEmpresa",
+                c => new
+                    {
+                        IdCuentaBancariaEmpresa = c.Long(nullable: false, identity: true),
+                        IdEmpresa = c.Long(nullable: false),
+                        IdBanco = c.Long(nullable: false),
+                        NumCuenta = c.String(),
+                        IdTipoCuenta = c.Long(nullable: false),
+                        CuentaContable = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdCuentaBancariaEmpresa)
+                .ForeignKey("CAT.Banco", t => t.IdBanco)
+                .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
+                .ForeignKey("CAT.TipoCuenta", t => t.IdTipoCuenta)
+                .Index(t => t.IdEmpresa)
+                .Index(t => t.IdBanco)
+                .Index(t => t.IdTipoCuenta);
+            
+            CreateTable(
+                "CONF.Establecimiento",
+                c => new
+                    {
+                        IdEstablecimiento = c.Long(nullable: false, identity: true),
+                        IdEmpresa = c.Long(),
+                        Nombre = c.String(),
+                        Codigo = c.String(),
+                        Direccion = c.String(),
+                        IdUsuario = c.Long(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdEstablecimiento)
+                .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
+                .Index(t => t.IdEmpresa);
+            
+            CreateTable(
+                "CAT.FormaPago",
+                c => new
+                    {
+                        IdFormaPago = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdFormaPago);
+            
+            CreateTable(
+                "CONF.TipoPersona",
+                c => new
+                    {
+                        IdTipoPersona = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdTipoPersona);
+            
+            CreateTable(
+                "CONF.Persona",
+                c => new
+                    {
+                        IdPersona = c.Long(nullable: false, identity: true),
+                        IdTipoTipoPersona = c.Long(nullable: false),
+                        EsContribuyenteEspecial = c.Boolean(nullable: false),
+                        Ruc = c.String(),
+                        RazonSocial = c.String(),
+                        NombreComercial = c.String(),
+                        Direccion = c.String(),
+                        Telefono = c.String(),
+                        Extranjero = c.Boolean(nullable: false),
+                        Correo = c.String(),
+                        Correo2 = c.String(),
+                        IdUsuario = c.Long(),
+                        IdRegimen = c.Long(),
+                        EsAgenteRetencion = c.Boolean(),
+                        IdActividadEconomica = c.Long(),
+                        IdTipoExportador = c.Long(),
+                        IdTipoContribuyenteRimpe = c.Long(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdPersona)
+                .ForeignKey("CAT.ActividadEconomica", t => t.IdActividadEconomica)
+                .ForeignKey("CAT.TipoContribuyenteRimpe", t => t.IdTipoContribuyenteRimpe)
+                .ForeignKey("CAT.Regimen", t => t.IdRegimen)
+                .ForeignKey("CAT.TipoExportador", t => t.IdTipoExportador)
+                .ForeignKey("CONF.TipoPersona", t => t.IdTipoTipoPersona)
+                .Index(t => t.IdTipoTipoPersona)
+                .Index(t => t.IdRegimen)
+                .Index(t => t.IdTipoExportador)
+                .Index(t => t.IdActividadEconomica)
+                .Index(t => t.IdTipoContribuyenteRimpe);
+            
+            CreateTable(
+                "CONF.PuntoVenta",
+                c => new
+                    {
+                        IdPuntoVenta = c.Long(nullable: false, identity: true),
+                        IdEstablecimiento = c.Long(nullable: false),
+                        Nombre = c.String(),
+                        Codigo = c.String(),
+                        IdUsuario = c.Long(),
+                        IdEmpresa = c.Long(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                        Persona_IdPersona = c.Long(),
+                    })
+                .PrimaryKey(t => t.IdPuntoVenta)
+                .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
+                .ForeignKey("CONF.Establecimiento", t => t.IdEstablecimiento)
+                .ForeignKey("CONF.Persona", t => t.Persona_IdPersona)
+                .Index(t => t.IdEstablecimiento)
+                .Index(t => t.IdEmpresa)
+                .Index(t => t.Persona_IdPersona);
+            
+            CreateTable(
+                "CAT.TipoDocumento",
+                c => new
+                    {
+                        IdTipoDocumento = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        IdEstablecimiento = c.Long(),
+                        IdPuntoVenta = c.Long(),
+                        IdPersona = c.Long(),
+                        IdEmpresa = c.Long(),
+                        SecuenciaDocumento = c.Int(nullable: false),
+                        DocumentoSri = c.Boolean(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdTipoDocumento)
+                .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
+                .ForeignKey("CONF.Establecimiento", t => t.IdEstablecimiento)
+                .ForeignKey("CONF.Persona", t => t.IdPersona)
+                .ForeignKey("CONF.PuntoVenta", t => t.IdPuntoVenta)
+                .Index(t => t.IdEstablecimiento)
+                .Index(t => t.IdPuntoVenta)
+                .Index(t => t.IdPersona)
+                .Index(t => t.IdEmpresa);
+            
+            CreateTable(
+                "CONT.DocumentoCabecera",
+                c => new
+                    {
+                        IdDocumentoCabecera = c.Long(nullable: false, identity: true),
+                        IdTipoDocumento = c.Long(nullable: false),
+                        IdEmpresa = c.Long(),
+                        IdEstablecimiento = c.Long(),
+                        IdPuntoVenta = c.Long(),
+                        FechaEmision = c.DateTime(nullable: false),
+                        IdPersona = c.Long(nullable: false),
+                        Descripcion = c.String(),
+                        FechaVencimiento = c.DateTime(nullable: false),
+                        DireccionMatriz = c.String(),
+                        DireccionSucursal = c.String(),
+                        NumDocumento = c.Int(nullable: false),
+                        Info1Direccion = c.String(),
+                        Info2Email = c.String(),
+                        IdFormaPago = c.Long(),
+                        IdTipoDocumentoModificado = c.Long(),
+                        ComprobanteModifica = c.String(),
+                        RazonModificacion = c.String(),
+                        ClaveAccesoXML = c.String(),
+                        Secuencial = c.String(),
+                        ComprobantevSubtotal = c.Decimal(nullable: false, precision: 20, scale: 4),
+                        ComprobantevIvatotal = c.Decimal(nullable: false, precision: 20, scale: 4),
+                        ComprobantevSubtotal0 = c.Decimal(nullable: false, precision: 20, scale: 4),
+                        ComprobantevTotal = c.Decimal(nullable: false, precision: 20, scale: 4),
+                        DocXmlGenerado = c.Boolean(),
+                        DocFirmado = c.Boolean(),
+                        DocRecibido = c.Boolean(),
+                        DocAutorizado = c.Boolean(),
+                        DocRide = c.Boolean(),
+                        DocEnviar = c.Boolean(),
+                        IdRegimen = c.Long(),
+                        IdPersonaReceptor = c.Long(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdDocumentoCabecera)
+                .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
+                .ForeignKey("CONF.Establecimiento", t => t.IdEstablecimiento)
+                .ForeignKey("CAT.FormaPago", t => t.IdFormaPago)
+                .ForeignKey("CONF.Persona", t => t.IdPersona)
+                .ForeignKey("CONF.Persona", t => t.IdPersonaReceptor)
+                .ForeignKey("CONF.PuntoVenta", t => t.IdPuntoVenta)
+                .ForeignKey("CAT.Regimen", t => t.IdRegimen)
+                .ForeignKey("CAT.TipoDocumento", t => t.IdTipoDocumento)
+                .Index(t => t.IdTipoDocumento)
+                .Index(t => t.IdEmpresa)
+                .Index(t => t.IdEstablecimiento)
+                .Index(t => t.IdPuntoVenta)
+                .Index(t => t.IdPersona)
+                .Index(t => t.IdFormaPago)
+                .Index(t => t.IdRegimen)
+                .Index(t => t.IdPersonaReceptor);
+            
+            CreateTable(
+                "CAT.Impuesto",
+                c => new
+                    {
+                        IdImpuesto = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdImpuesto);
+            
+            CreateTable(
+                "CAT.UnidadMedida",
+                c => new
+                    {
+                        IdUnidadMedida = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdUnidadMedida);
+            
+            CreateTable(
+                "CAT.Producto",
+                c => new
+                    {
+                        IdProducto = c.Long(nullable: false, identity: true),
+                        IdCategoria = c.Long(nullable: false),
+                        IdUnidadMedida = c.Long(nullable: false),
+                        IdImpuesto = c.Long(nullable: false),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Precio = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        CodigoAuxiliar = c.String(),
+                        Descripcion = c.String(),
+                        NumDecimales = c.Int(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdProducto)
+                .ForeignKey("CAT.Categoria", t => t.IdCategoria)
+                .ForeignKey("CAT.Impuesto", t => t.IdImpuesto)
+                .ForeignKey("CAT.UnidadMedida", t => t.IdUnidadMedida)
+                .Index(t => t.IdCategoria)
+                .Index(t => t.IdUnidadMedida)
+                .Index(t => t.IdImpuesto);
+            
+            CreateTable(
+                "CONT.DocumentoDetalle",
+                c => new
+                    {
+                        IdDocumentoDetalle = c.Long(nullable: false, identity: true),
+                        IdDocumentoCabecera = c.Long(nullable: false),
+                        IdProducto = c.Long(),
+                        Cantidad = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        IdUnidadMedida = c.Long(nullable: false),
+                        Precio = c.Decimal(nullable: false, precision: 20, scale: 4),
+                        IdRetenFuente = c.Long(),
+                        IdRetenIva = c.Long(),
+                        Descuento = c.Decimal(nullable: false, precision: 20, scale: 4),
+                        SubTotal = c.Decimal(nullable: false, precision: 20, scale: 4),
+                        Total = c.Decimal(nullable: false, precision: 20, scale: 4),
+                        DetalleDocumento = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdDocumentoDetalle)
+                .ForeignKey("CONT.DocumentoCabecera", t => t.IdDocumentoCabecera)
+                .ForeignKey("CAT.Producto", t => t.IdProducto)
+                .ForeignKey("CAT.UnidadMedida", t => t.IdUnidadMedida)
+                .Index(t => t.IdDocumentoCabecera)
+                .Index(t => t.IdProducto)
+                .Index(t => t.IdUnidadMedida);
+            
+            CreateTable(
+                "CONT.FacturaCabecera",
+                c => new
+                    {
+                        IdFacturaCabecera = c.Long(nullable: false, identity: true),
+                        IdDocumentoCabecera = c.Long(),
+                        IdTipoDocumento = c.Long(nullable: false),
+                        IdEmpresa = c.Long(nullable: false),
+                        IdEstablecimiento = c.Long(),
+                        IdPuntoVenta = c.Long(),
+                        FechaEmision = c.DateTime(nullable: false),
+                        IdPersona = c.Long(nullable: false),
+                        Descripcion = c.String(),
+                        FechaVencimiento = c.DateTime(nullable: false),
+                        DireccionMatriz = c.String(),
+                        DireccionSucursal = c.String(),
+                        NumDocumento = c.Int(nullable: false),
+                        Info1Direccion = c.String(),
+                        Info2Email = c.String(),
+                        IdFormaPago = c.Long(),
+                        IdTipoDocumentoModificado = c.Long(),
+                        ComprobanteModifica = c.String(),
+                        RazonModificacion = c.String(),
+                        ClaveAccesoXML = c.String(),
+                        Secuencial = c.String(),
+                        ComprobantevSubtotal = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        ComprobantevIvatotal = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        ComprobantevSubtotal0 = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        ComprobantevTotal = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdFacturaCabecera)
+                .ForeignKey("CONT.DocumentoCabecera", t => t.IdDocumentoCabecera)
+                .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
+                .ForeignKey("CONF.Establecimiento", t => t.IdEstablecimiento)
+                .ForeignKey("CAT.FormaPago", t => t.IdFormaPago)
+                .ForeignKey("CONF.Persona", t => t.IdPersona)
+                .ForeignKey("CONF.PuntoVenta", t => t.IdPuntoVenta)
+                .ForeignKey("CAT.TipoDocumento", t => t.IdTipoDocumento)
+                .Index(t => t.IdDocumentoCabecera)
+                .Index(t => t.IdTipoDocumento)
+                .Index(t => t.IdEmpresa)
+                .Index(t => t.IdEstablecimiento)
+                .Index(t => t.IdPuntoVenta)
+                .Index(t => t.IdPersona)
+                .Index(t => t.IdFormaPago);
+            
+            CreateTable(
+                "CAT.FacturaDetalle",
+                c => new
+                    {
+                        IdFacturaDetalle = c.Long(nullable: false, identity: true),
+                        IdFacturaCabecera = c.Long(nullable: false),
+                        IdProducto = c.Long(),
+                        Cantidad = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        IdUnidadMedida = c.Long(nullable: false),
+                        Precio = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        IdRetenFuente = c.Long(),
+                        IdRetenIva = c.Long(),
+                        Descuento = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        SubTotal = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        Total = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        DetalleDocumento = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdFacturaDetalle)
+                .ForeignKey("CONT.FacturaCabecera", t => t.IdFacturaCabecera)
+                .ForeignKey("CAT.Producto", t => t.IdProducto)
+                .ForeignKey("CAT.UnidadMedida", t => t.IdUnidadMedida)
+                .Index(t => t.IdFacturaCabecera)
+                .Index(t => t.IdProducto)
+                .Index(t => t.IdUnidadMedida);
+            
+            CreateTable(
+                "CAT.TipoArticulo",
+                c => new
+                    {
+                        IdTipoArticulo = c.Long(nullable: false, identity: true),
+                        CodigoArticulo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdTipoArticulo);
+            
+            CreateTable(
+                "APP.OrdenFacturacion",
+                c => new
+                    {
+                        IdOrdenFacturacion = c.Long(nullable: false, identity: true),
+                        IdTipoArticulo = c.Long(),
+                        FechaMaximaFacturacion = c.DateTime(nullable: false),
+                        DetalleFacturas = c.String(),
+                        CodigoOrden = c.String(),
+                        IdEmpresa = c.Long(),
+                        AplicaIva = c.Boolean(nullable: false),
+                        IdRegimen = c.Long(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdOrdenFacturacion)
+                .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
+                .ForeignKey("CAT.Regimen", t => t.IdRegimen)
+                .ForeignKey("CAT.TipoArticulo", t => t.IdTipoArticulo)
+                .Index(t => t.IdTipoArticulo)
+                .Index(t => t.IdEmpresa)
+                .Index(t => t.IdRegimen);
+            
+            CreateTable(
+                "APP.FilasOrdenFacturacion",
+                c => new
+                    {
+                        IdFilaOrdenFacturacion = c.Long(nullable: false, identity: true),
+                        IdOrdenFacturacion = c.Long(nullable: false),
+                        NumFila = c.Int(nullable: false),
+                        RucPersona = c.String(),
+                        NombrePersona = c.String(),
+                        Cantidad = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        ValorUnitario = c.Decimal(nullable: false, precision: 20, scale: 4),
+                        Total = c.Decimal(nullable: false, precision: 20, scale: 4),
+                        IdDocumentoGenerado = c.Long(),
+                        DetalleGenerado = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdFilaOrdenFacturacion)
+                .ForeignKey("APP.OrdenFacturacion", t => t.IdOrdenFacturacion)
+                .Index(t => t.IdOrdenFacturacion);
+            
+            CreateTable(
+                "CAT.ModuloSistema",
+                c => new
+                    {
+                        IdModuloSistema = c.Long(nullable: false, identity: true),
+                        IdUsuario = c.Long(nullable: false),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Valor = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdModuloSistema);
+            
+            CreateTable(
+                "CAT.TipoPlanes",
+                c => new
+                    {
+                        IdTipoPlan = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Valor = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        DuracionMeses = c.Int(nullable: false),
+                        CantidaDocumentosContratados = c.Int(nullable: false),
+                        IdEmpresa = c.Long(nullable: false),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdTipoPlan)
+                .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
+                .Index(t => t.IdEmpresa);
+            
+            CreateTable(
+                "CAT.PlanesxUsuarios",
+                c => new
+                    {
+                        IdPlanesxUsuarios = c.Long(nullable: false, identity: true),
+                        IdTipoPlan = c.Long(nullable: false),
+                        IdUsuario = c.Long(nullable: false),
+                        Valor = c.Decimal(nullable: false, precision: 18, scale: 2),
+                        VigenciaPlan = c.Int(nullable: false),
+                        FechaInicialPlan = c.DateTime(nullable: false),
+                        FechaFinalPlan = c.DateTime(nullable: false),
+                        CantidadDocumentosEmitidos = c.Int(nullable: false),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdPlanesxUsuarios)
+                .ForeignKey("CAT.TipoPlanes", t => t.IdTipoPlan)
+                .Index(t => t.IdTipoPlan);
+            
+            CreateTable(
+                "SGR.Roles",
+                c => new
+                    {
+                        Id = c.String(nullable: false, maxLength: 128),
+                        Codigo = c.String(),
+                        Nombre = c.String(maxLength: 256),
+                        Descripcion = c.String(),
+                        Estado = c.Boolean(nullable: false),
+                        EstadoRegistro = c.Boolean(nullable: false),
+                        FechaCreacion = c.DateTime(nullable: false),
+                    })
+                .PrimaryKey(t => t.Id)
+                .Index(t => t.Nombre, unique: true, name: "RoleNameIndex");
+            
+            CreateTable(
+                "SGR.Usuarios",
+                c => new
+                    {
+                        Id = c.String(nullable: false, maxLength: 128),
+                        Email = c.String(maxLength: 256),
+                        EmailConfirmed = c.Boolean(nullable: false),
+                        PasswordHash = c.String(),
+                        SecurityStamp = c.String(),
+                        PhoneNumber = c.String(),
+                        PhoneNumberConfirmed = c.Boolean(nullable: false),
+                        TwoFactorEnabled = c.Boolean(nullable: false),
+                        LockoutEndDateUtc = c.DateTime(),
+                        LockoutEnabled = c.Boolean(nullable: false),
+                        AccessFailedCount = c.Int(nullable: false),
+                        UserName = c.String(nullable: false, maxLength: 256),
+                    })
+                .PrimaryKey(t => t.Id)
+                .Index(t => t.UserName, unique: true, name: "UserNameIndex");
+            
+            CreateTable(
+                "SGR.RolesUsuarios",
+                c => new
+                    {
+                        IdUsuario = c.String(nullable: false, maxLength: 128),
+                        IdRol = c.String(nullable: false, maxLength: 128),
+                    })
+                .PrimaryKey(t => new { t.IdUsuario, t.IdRol })
+                .ForeignKey("SGR.Roles", t => t.IdRol, cascadeDelete: true)
+                .ForeignKey("SGR.Usuarios", t => t.IdUsuario, cascadeDelete: true)
+                .Index(t => t.IdUsuario)
+                .Index(t => t.IdRol);
+            
+            CreateTable(
+                "CONF.SecuenciaDocumentos",
+                c => new
+                    {
+                        IdSecuenciaDocumento = c.Long(nullable: false, identity: true),
+                        IdTipoDocumento = c.Long(nullable: false),
+                        SecuenciaDocumento = c.Long(nullable: false),
+                        CantidadCaracteres = c.Int(nullable: false),
+                        IdEmpresa = c.Long(nullable: false),
+                        IdPersona = c.Long(nullable: false),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdSecuenciaDocumento)
+                .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
+                .ForeignKey("CONF.Persona", t => t.IdPersona)
+                .ForeignKey("CAT.TipoDocumento", t => t.IdTipoDocumento)
+                .Index(t => t.IdTipoDocumento)
+                .Index(t => t.IdEmpresa)
+                .Index(t => t.IdPersona);
+            
+            CreateTable(
+                "FAC.Tbdatosfacturacionelectronica",
+                c => new
+                    {
+                        Id = c.Long(nullable: false, identity: true),
+                    })
+                .PrimaryKey(t => t.Id);
+            
+            CreateTable(
+                "FAC.TbrutasXml",
+                c => new
+                    {
+                        Id = c.Long(nullable: false, identity: true),
+                        RutaXml = c.String(),
+                    })
+                .PrimaryKey(t => t.Id);
+            
+            CreateTable(
+                "CAT.TipoContribuyente",
+                c => new
+                    {
+                        IdTipoContribuyente = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdTipoContribuyente);
+            
+            CreateTable(
+                "CONF.TipoItem",
+                c => new
+                    {
+                        IdTipoItem = c.Long(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdTipoItem);
+            
+            CreateTable(
+                "SGR.ClaimsUsuarios",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        IdUsuario = c.String(nullable: false, maxLength: 128),
+                        ClaimType = c.String(),
+                        ClaimValue = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("SGR.Usuarios", t => t.IdUsuario, cascadeDelete: true)
+                .Index(t => t.IdUsuario);
+            
+            CreateTable(
+                "SGR.LoginsUsuarios",
+                c => new
+                    {
+                        LoginProvider = c.String(nullable: false, maxLength: 128),
+                        ProviderKey = c.String(nullable: false, maxLength: 128),
+                        IdUsuario = c.String(nullable: false, maxLength: 128),
+                    })
+                .PrimaryKey(t => new { t.LoginProvider, t.ProviderKey, t.IdUsuario })
+                .ForeignKey("SGR.Usuarios", t => t.IdUsuario, cascadeDelete: true)
+                .Index(t => t.IdUsuario);
+            
+            CreateTable(
+                "SGR.UsuariosxEmpresa",
+                c => new
+                    {
+                        IdUsuarioxEmpresa = c.Long(nullable: false, identity: true),
+                        IdUsuario = c.Long(nullable: false),
+                        IdEmpresa = c.Long(nullable: false),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.IdUsuarioxEmpresa)
+                .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
+                .Index(t => t.IdEmpresa);
+            
+            // Seed table of the security module (Agricola.Seguridad.Generales.Parametros.Sistema).
+            // No other migration creates it.
+            CreateTable(
+                "dbo.Sistema",
+                c => new
+                    {
+                        ID = c.Int(nullable: false, identity: true),
+                        Codigo = c.String(),
+                        Nombre = c.String(),
+                        Descripcion = c.String(),
+                        Estado = c.Boolean(nullable: false),
+                        FechaCreacion = c.DateTime(nullable: false),
+                        AuditoriaUsuarioId = c.Int(nullable: false),
+                    })
+                .PrimaryKey(t => t.ID);
+            
+        }
+        
+        /// <summary>
         /// Reverts this migration in three passes: foreign keys, then indexes, then tables. All
         /// rows stored in these tables are lost.
         /// </summary>
@@ -176,6 +1151,7 @@ namespace AgricolaData.Migrations
             DropIndex("SGR.SeguridadAreas", new[] { "SecurityLevel_IdNivel" });
             // This runs only after every foreign key above is gone, so no table in this list
             // blocks the drop of another.
+            DropTable("dbo.Sistema");
             DropTable("SGR.UsuariosxEmpresa");
             DropTable("SGR.LoginsUsuarios");
             DropTable("SGR.ClaimsUsuarios");

@@ -1,0 +1,29 @@
+namespace AgricolaData.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
+    public sealed partial class JALVOTEC_000048 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(JALVOTEC_000048));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202210200352417_JALVOTEC_00.00.48"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}
