@@ -7,8 +7,8 @@ namespace AgricolaData.Migrations
     {
         public override void Up()
         {
-            // Existing headers get a default number of credit days. CodVendedor stays nullable.
-            AddColumn("CONT.DocumentoCabecera", "DiasCredito", c => c.Long(nullable: false));
+            // Both are nullable, so existing headers get null credit days and seller code.
+            AddColumn("CONT.DocumentoCabecera", "DiasCredito", c => c.Long());
             AddColumn("CONT.DocumentoCabecera", "CodVendedor", c => c.String());
         }
         

@@ -8,7 +8,7 @@ namespace AgricolaData.Migrations
         {
             // There is no index or foreign key, so IdUsuario is not checked against any user
             // table.
-            AddColumn("CONT.DocumentoCabecera", "IdUsuario", c => c.Long(nullable: false));
+            AddColumn("CONT.DocumentoCabecera", "IdUsuario", c => c.Long());
         }
         
         public override void Down()

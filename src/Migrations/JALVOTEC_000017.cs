@@ -6,8 +6,8 @@ namespace AgricolaData.Migrations
     {
         public override void Up()
         {
-            // Required, with no default given, so existing company rows still need some value.
-            AddColumn("CAT.Empresa", "NumDecimales", c => c.Int(nullable: false));
+            // Nullable, so existing company rows get null and no decimal count is assumed.
+            AddColumn("CAT.Empresa", "NumDecimales", c => c.Int());
         }
         
         public override void Down()

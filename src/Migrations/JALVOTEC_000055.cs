@@ -11,7 +11,7 @@ namespace AgricolaData.Migrations
 
         public override void Up()
         {
-            AddColumn("SGR.UsuariosxEmpresa", "IdEstablecimiento", c => c.Long(nullable: false));
+            AddColumn("SGR.UsuariosxEmpresa", "IdEstablecimiento", c => c.Long());
             AddColumn("SGR.UsuariosxEmpresa", "TodosEstablecimientos", c => c.Boolean());
             CreateIndex("SGR.UsuariosxEmpresa", "IdEstablecimiento");
             AddForeignKey("SGR.UsuariosxEmpresa", "IdEstablecimiento", "CONF.Establecimiento", "IdEstablecimiento");

@@ -11,7 +11,7 @@ namespace AgricolaData.Migrations
 
         public override void Up()
         {
-            AddColumn("CAT.Producto", "IdEstablecimiento", c => c.Long(nullable: false));
+            AddColumn("CAT.Producto", "IdEstablecimiento", c => c.Long());
             CreateIndex("CAT.Producto", "IdEstablecimiento");
             AddForeignKey("CAT.Producto", "IdEstablecimiento", "CONF.Establecimiento", "IdEstablecimiento");
         }

@@ -11,7 +11,7 @@ namespace AgricolaData.Migrations
 
         public override void Up()
         {
-            AddColumn("CAT.Transportista", "IdTipoIdentificacion", c => c.Long(nullable: false));
+            AddColumn("CAT.Transportista", "IdTipoIdentificacion", c => c.Long());
             CreateIndex("CAT.Transportista", "IdTipoIdentificacion");
             AddForeignKey("CAT.Transportista", "IdTipoIdentificacion", "CAT.TipoIdentificacion", "IdTipoIdentificacion");
         }
