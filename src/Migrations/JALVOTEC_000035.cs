@@ -33,6 +33,14 @@ namespace AgricolaData.Migrations
                 c => new
                 {
                     IdFilaArchivoPersona = c.Long(nullable: false, identity: true),
+                    Tipopersona = c.String(),
+                    RucCedula = c.String(),
+                    RazonSocial = c.String(),
+                    NombreComercial = c.String(),
+                    Direccion = c.String(),
+                    Telefono = c.String(),
+                    Correo1 = c.String(),
+                    Correo2 = c.String(),
                     NombreArchivo = c.String(),
                     Extension = c.String(),
                     NombreFisico = c.String(),
@@ -40,16 +48,14 @@ namespace AgricolaData.Migrations
                     Tipo = c.String(),
                     Codigo = c.String(),
                     TipoTamano = c.String(),
-                    Size = c.Long(nullable: false),
-                    IsDefault = c.Boolean(nullable: false),
                     Observacion = c.String(),
-                    FechaRegistro = c.DateTime(nullable: true),
-                    UsuarioIngresoId = c.String(),
+                    Activo = c.Boolean(nullable: false),
+                    FechaCreacion = c.DateTime(nullable: true),
+                    UsuarioCreacion = c.String(),
                     FechaModificacion = c.DateTime(nullable: true),
-                    UsuarioModificacionId = c.String(),
+                    UsuarioModificacion = c.String(),
                     FechaEliminacion = c.DateTime(nullable: true),
-                    UsuarioEliminacionId = c.String(),
-                    IdPersona = c.Long(nullable: false),
+                    UsuarioEliminacion = c.String(),
                     IdEmpresa = c.Long(nullable: false),
                 })
                 .PrimaryKey(t => t.IdFilaArchivoPersona)
@@ -61,6 +67,11 @@ namespace AgricolaData.Migrations
                 c => new
                 {
                     IdFilaArchivoProducto = c.Long(nullable: false, identity: true),
+                    Nombre = c.String(),
+                    Precio = c.String(),
+                    Impuesto = c.String(),
+                    UnidadMedida = c.String(),
+                    CodigoAuxiliar = c.String(),
                     NombreArchivo = c.String(),
                     Extension = c.String(),
                     NombreFisico = c.String(),
@@ -68,23 +79,21 @@ namespace AgricolaData.Migrations
                     Tipo = c.String(),
                     Codigo = c.String(),
                     TipoTamano = c.String(),
-                    Size = c.Long(nullable: false),
-                    IsDefault = c.Boolean(nullable: false),
                     Observacion = c.String(),
-                    FechaRegistro = c.DateTime(nullable: true),
-                    UsuarioIngresoId = c.String(),
+                    Activo = c.Boolean(nullable: false),
+                    FechaCreacion = c.DateTime(nullable: true),
+                    UsuarioCreacion = c.String(),
                     FechaModificacion = c.DateTime(nullable: true),
-                    UsuarioModificacionId = c.String(),
+                    UsuarioModificacion = c.String(),
                     FechaEliminacion = c.DateTime(nullable: true),
-                    UsuarioEliminacionId = c.String(),
-                    IdProducto = c.Long(nullable: false),
+                    UsuarioEliminacion = c.String(),
                     IdEmpresa = c.Long(nullable: false),
                 })
                 .PrimaryKey(t => t.IdFilaArchivoProducto)
                 .ForeignKey("CAT.Empresa", t => t.IdEmpresa)
                 .Index(t => t.IdEmpresa);
             
-            AddColumn("CAT.UnidadMedida", "IdEmpresa", c => c.Long(nullable: false));
+            AddColumn("CAT.UnidadMedida", "IdEmpresa", c => c.Long());
             CreateIndex("CAT.UnidadMedida", "IdEmpresa");
             AddForeignKey("CAT.UnidadMedida", "IdEmpresa", "CAT.Empresa", "IdEmpresa");
         }

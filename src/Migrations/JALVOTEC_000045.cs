@@ -13,8 +13,8 @@ namespace AgricolaData.Migrations
                     {
                         IdTipoIdentificacion = c.Long(nullable: false, identity: true),
                         Codigo = c.String(),
-                        Nombre = c.String(),
-                        EsActivo = c.Boolean(nullable: false),
+                        Descripcion = c.String(),
+                        Activo = c.Boolean(nullable: false),
                         UsuarioCreacion = c.String(),
                         FechaCreacion = c.DateTime(),
                         UsuarioModificacion = c.String(),

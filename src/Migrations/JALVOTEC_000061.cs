@@ -7,7 +7,7 @@ namespace AgricolaData.Migrations
     {
         public override void Up()
         {
-            // Only the key and Ignorar are required. Codigo has no unique index, so the same code
+            // Only the key and Activo are required. CodigoError has no unique index, so the same code
             // can appear more than once.
             CreateTable(
                 "CAT.ErroresAdvertenciaSri",
@@ -15,10 +15,12 @@ namespace AgricolaData.Migrations
                     {
                         IdErroresAdvertenciaSri = c.Long(nullable: false, identity: true),
                         Identificador = c.String(),
-                        Codigo = c.String(),
+                        CodigoError = c.String(),
                         Mensaje = c.String(),
                         Descripcion = c.String(),
-                        Ignorar = c.Boolean(nullable: false),
+                        MotivoError = c.String(),
+                        ValidacionRecepcionAutorizacion = c.String(),
+                        Activo = c.Boolean(nullable: false),
                         UsuarioCreacion = c.String(),
                         FechaCreacion = c.DateTime(),
                         UsuarioModificacion = c.String(),
@@ -32,7 +34,7 @@ namespace AgricolaData.Migrations
         
         public override void Down()
         {
-            // Rolling back drops the whole catalogue, including every row marked Ignorar.
+            // Rolling back drops the whole catalogue, including every row marked inactive.
             DropTable("CAT.ErroresAdvertenciaSri");
         }
     }

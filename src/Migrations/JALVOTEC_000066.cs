@@ -9,16 +9,26 @@ namespace AgricolaData.Migrations
         {
             // Every flag and limit column here, LongitudMáxima included, is a nullable non-Unicode
             // string capped at 50 characters. The audit user names are capped at 15. All three
-            // date columns are non-nullable, so each row needs a FechaEliminacion even if it was
-            // never deleted.
+            // date columns are nullable, so a row that was never deleted leaves FechaEliminacion
+            // empty.
             CreateTable(
                 "CONT.CabeceraCamposInformacionAdicional",
                 c => new
                     {
                         IdCabeceraCamposInformacionAdicional = c.Long(nullable: false, identity: true),
                         IdCamposInformacionAdicional = c.Long(nullable: false),
+                        IdCabecera = c.Long(nullable: false),
                         IdTipoDocumento = c.Long(nullable: false),
-                        VisualizarTipodocumento = c.Boolean(nullable: false),
+                        ContenidoInformacionAdicional_1 = c.String(),
+                        ContenidoInformacionAdicional_2 = c.String(),
+                        ContenidoInformacionAdicional_3 = c.String(),
+                        ContenidoInformacionAdicional_4 = c.String(),
+                        ContenidoInformacionAdicional_5 = c.String(),
+                        ContenidoInformacionAdicional_6 = c.String(),
+                        ContenidoInformacionAdicional_7 = c.String(),
+                        ContenidoInformacionAdicional_8 = c.String(),
+                        ContenidoInformacionAdicional_9 = c.String(),
+                        ContenidoInformacionAdicional_10 = c.String(),
                         Aplica = c.String(maxLength: 50, unicode: false),
                         IndicadorRequerido = c.String(maxLength: 50, unicode: false),
                         EsEstandar = c.String(maxLength: 50, unicode: false),
@@ -27,13 +37,13 @@ namespace AgricolaData.Migrations
                         ValoresDefecto = c.String(maxLength: 50, unicode: false),
                         NotaValoresPerimitidos = c.String(maxLength: 50, unicode: false),
                         ValorDelIndicador = c.String(maxLength: 50, unicode: false),
-                        Estado = c.Boolean(nullable: false),
+                        Activo = c.Boolean(nullable: false),
                         UsuarioCreacion = c.String(maxLength: 15, unicode: false),
-                        FechaCreacion = c.DateTime(nullable: false, precision: 0),
+                        FechaCreacion = c.DateTime(precision: 0),
                         UsuarioModificacion = c.String(maxLength: 15, unicode: false),
-                        FechaModificacion = c.DateTime(nullable: false, precision: 0),
-                        UsuarioAnulacion = c.String(maxLength: 15, unicode: false),
-                        FechaEliminacion = c.DateTime(nullable: false, precision: 0),
+                        FechaModificacion = c.DateTime(precision: 0),
+                        UsuarioEliminacion = c.String(maxLength: 15, unicode: false),
+                        FechaEliminacion = c.DateTime(precision: 0),
                     })
                 .PrimaryKey(t => t.IdCabeceraCamposInformacionAdicional)
                 .ForeignKey("CONT.CamposInformacionAdicional", t => t.IdCamposInformacionAdicional)
@@ -50,8 +60,17 @@ namespace AgricolaData.Migrations
                         IdCamposInformacionAdicional = c.Long(nullable: false, identity: true),
                         IdEmpresa = c.Long(nullable: false),
                         IdTipoDocumento = c.Long(nullable: false),
+                        NombreInformacionAdicional_1 = c.String(),
+                        NombreInformacionAdicional_2 = c.String(),
+                        NombreInformacionAdicional_3 = c.String(),
+                        NombreInformacionAdicional_4 = c.String(),
+                        NombreInformacionAdicional_5 = c.String(),
+                        NombreInformacionAdicional_6 = c.String(),
+                        NombreInformacionAdicional_7 = c.String(),
+                        NombreInformacionAdicional_8 = c.String(),
+                        NombreInformacionAdicional_9 = c.String(),
+                        NombreInformacionAdicional_10 = c.String(),
                         TextoIndicador = c.String(maxLength: 50, unicode: false),
-                        VisualizarTipodocumento = c.Boolean(nullable: false),
                         Aplica = c.String(maxLength: 50, unicode: false),
                         IndicadorRequerido = c.String(maxLength: 50, unicode: false),
                         EsEstandar = c.String(maxLength: 50, unicode: false),
@@ -60,13 +79,13 @@ namespace AgricolaData.Migrations
                         ValoresDefecto = c.String(maxLength: 50, unicode: false),
                         NotaValoresPerimitidos = c.String(maxLength: 50, unicode: false),
                         ValorDelIndicador = c.String(maxLength: 50, unicode: false),
-                        Estado = c.Boolean(nullable: false),
+                        Activo = c.Boolean(nullable: false),
                         UsuarioCreacion = c.String(maxLength: 15, unicode: false),
-                        FechaCreacion = c.DateTime(nullable: false, precision: 0),
+                        FechaCreacion = c.DateTime(precision: 0),
                         UsuarioModificacion = c.String(maxLength: 15, unicode: false),
-                        FechaModificacion = c.DateTime(nullable: false, precision: 0),
-                        UsuarioAnulacion = c.String(maxLength: 15, unicode: false),
-                        FechaEliminacion = c.DateTime(nullable: false, precision: 0),
+                        FechaModificacion = c.DateTime(precision: 0),
+                        UsuarioEliminacion = c.String(maxLength: 15, unicode: false),
+                        FechaEliminacion = c.DateTime(precision: 0),
                     })
                 .PrimaryKey(t => t.IdCamposInformacionAdicional)
                 .ForeignKey("CAT.Empresa", t => t.IdEmpresa)

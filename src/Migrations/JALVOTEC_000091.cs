@@ -15,14 +15,19 @@ namespace AgricolaData.Migrations
                     {
                         IdMensajeNotificacion = c.Long(nullable: false, identity: true),
                         Ambiente = c.String(),
-                        Archivo = c.String(),
-                        EsNotificacion = c.Boolean(nullable: false),
+                        RutaArchivo = c.String(),
+                        ActivarMensaje = c.String(),
                         IdMensaje = c.String(),
                         Mensaje = c.DateTime(),
                         Modulo = c.String(),
                         TipoMensaje = c.DateTime(),
-                        UsuarioAdicionCrea = c.String(),
-                        UsuarioModificacionModifica = c.DateTime(),
+                        Activo = c.Boolean(nullable: false),
+                        UsuarioCreacion = c.String(),
+                        FechaCreacion = c.DateTime(),
+                        UsuarioModificacion = c.String(),
+                        FechaModificacion = c.DateTime(),
+                        UsuarioEliminacion = c.String(),
+                        FechaEliminacion = c.DateTime(),
                     })
                 .PrimaryKey(t => t.IdMensajeNotificacion);
         }
