@@ -11,7 +11,7 @@ namespace AgricolaData.Migrations
 
         public override void Up()
         {
-            AddColumn("CONT.DocumentoGuiaRemisionCabecera", "IdEstablecimientoDestino", c => c.Long(nullable: false));
+            AddColumn("CONT.DocumentoGuiaRemisionCabecera", "IdEstablecimientoDestino", c => c.Long());
             CreateIndex("CONT.DocumentoGuiaRemisionCabecera", "IdEstablecimientoDestino");
             AddForeignKey("CONT.DocumentoGuiaRemisionCabecera", "IdEstablecimientoDestino", "CONF.Establecimiento", "IdEstablecimiento");
         }
