@@ -27,9 +27,7 @@
 //   AlterColumn, AddForeignKey, DropForeignKey, AddPrimaryKey and DropPrimaryKey are skipped (no statement).
 // - Sql operations are passed through unchanged: T-SQL in them (EXEC, CREATE PROCEDURE, [dbo].[x]) fails on SQLite.
 // - History rows (HistoryOperation) become INSERT/DELETE with literals; the Model column is written as a blob X'..'.
-//   UpdateDatabaseOperation (scripts) becomes the statements of its migrations, one after the other (not idempotent).
-// - MoveTableOperation (schema change) and AlterTableOperation (annotations only) do nothing; stored procedures are
-//   not supported.
+// - Operations the chain does not use (renaming or moving a table, stored procedures, scripts) are not supported.
 
 using System;
 using System.Collections.Generic;
@@ -60,9 +58,7 @@ namespace AgricolaData.Stubs
         public override IEnumerable<MigrationStatement> Generate(IEnumerable<MigrationOperation> migrationOperations, string providerManifestToken)
         {
             _statements = new List<MigrationStatement>();
-            var operations = migrationOperations
-                .SelectMany(o => o is UpdateDatabaseOperation update ? update.Migrations.SelectMany(m => m.Operations) : new[] { o })
-                .ToList();
+            var operations = migrationOperations.ToList();
             var created = new HashSet<string>(operations.OfType<CreateTableOperation>().Select(o => TableName(o.Name)), StringComparer.OrdinalIgnoreCase);
             _inlineForeignKeys = new HashSet<AddForeignKeyOperation>(
                 operations.OfType<AddForeignKeyOperation>().Where(o => created.Contains(TableName(o.DependentTable))));
@@ -80,7 +76,6 @@ namespace AgricolaData.Stubs
             {
                 case CreateTableOperation o: CreateTable(o); break;
                 case DropTableOperation o: DropTable(o); break;
-                case RenameTableOperation o: RenameTable(o); break;
                 case AddColumnOperation o: AddColumn(o); break;
                 case DropColumnOperation o: DropColumn(o); break;
                 case AlterColumnOperation o: AlterColumn(o); break;
@@ -93,9 +88,6 @@ namespace AgricolaData.Stubs
                 case DropPrimaryKeyOperation o: ChangePrimaryKey(o.Table, new string[0]); break;
                 case SqlOperation o: Emit(o.Sql, o.SuppressTransaction); break;
                 case HistoryOperation o: History(o); break;
-                case MoveTableOperation _:
-                case AlterTableOperation _:
-                    break;
                 default:
                     throw new NotSupportedException("SQLite stand-in: unsupported migration operation " + operation.GetType().Name);
             }
@@ -121,28 +113,6 @@ namespace AgricolaData.Stubs
             var name = TableName(operation.Name);
             _tables.Remove(name);
             Emit($"DROP TABLE {Quote(name)}");
-        }
-
-        private void RenameTable(RenameTableOperation operation)
-        {
-            var name = TableName(operation.Name);
-            var newName = TableName(operation.NewName);
-            Emit($"ALTER TABLE {Quote(name)} RENAME TO {Quote(newName)}");
-            foreach (var fk in _tables.Values.SelectMany(t => t.ForeignKeys).Where(fk => Same(fk.PrincipalTable, name)))
-            {
-                fk.PrincipalTable = newName;
-            }
-            if (_tables.TryGetValue(name, out var table))
-            {
-                _tables.Remove(name);
-                table.Name = newName;
-                _tables[newName] = table;
-                foreach (var index in table.Indexes)
-                {
-                    Emit($"DROP INDEX {Quote(IndexName(name, index.Name))}");
-                    Emit(CreateIndexSql(newName, index));
-                }
-            }
         }
 
         private string CreateTableSql(Table table, string name)
