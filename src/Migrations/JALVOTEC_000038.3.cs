@@ -141,7 +141,7 @@ namespace AgricolaData.Migrations.OtrosSistemas
             
             // Only the key, IdFactura, DataNasterii, Valoare, FirmaID and the audit fields are
             // required here. The other text fields are nullable with tight limits, such as Cnp at
-            // 3 characters and SerieBuletin at 2. Any code writing these columns must fit within
+            // 13 characters and SerieBuletin at 2. Any code writing these columns must fit within
             // those lengths.
             CreateTable(
                 "dbo.FacturiAchizitieDetalii",
@@ -152,7 +152,7 @@ namespace AgricolaData.Migrations.OtrosSistemas
                         NumeCl = c.String(maxLength: 100),
                         SerieBuletin = c.String(maxLength: 2),
                         NrBuletin = c.String(maxLength: 30),
-                        Cnp = c.String(maxLength: 3),
+                        Cnp = c.String(maxLength: 13),
                         DataNasterii = c.DateTime(nullable: false, precision: 7, storeType: "datetime2"),
                         CuleoareCom = c.String(maxLength: 15),
                         NumarInmatr = c.String(maxLength: 10),

@@ -34,6 +34,8 @@ namespace AgricolaData.Tests
                 Assert.Equal("contador", db.Set<ConsultaArchivosSri>().Include(c => c.Empresa).Single().UsuarioConsulta);
                 Assert.Equal("43", db.Set<ErroresAdvertenciaSri>().Single().CodigoError);
                 Assert.True(db.Set<MensajeArchivoNotificacion>().Single().ConfirmacionMensajeNotificacion);
+                Assert.Equal(new[] { "nvarchar", "nvarchar" }, db.Database.SqlQuery<string>(
+                    "SELECT type FROM pragma_table_info('MensajeArchivoNotificacion') WHERE name IN ('Mensaje', 'TipoMensaje')").ToArray());
                 var p12 = db.Set<ArchivoP12Dto>().Single();
                 Assert.Equal(false, p12.Dfepruebaproduccion);
                 Assert.Null(p12.Dfeimagen);
