@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Text.RegularExpressions;
 
 namespace AgricolaData.ViewModel
 {
@@ -180,9 +181,9 @@ namespace AgricolaData.ViewModel
             try
             {
                 FullSubjectCertificate = subjectCertificate;
-                // A comma inside a value shifts every later index, so the fields then get the
-                // wrong parts.
-                string[] subjectComponents = FullSubjectCertificate.Split(',');
+                // Only a comma followed by the next "key=" splits, so a comma inside a value stays
+                // in that value.
+                string[] subjectComponents = Regex.Split(FullSubjectCertificate, @",(?=\s*[\w.]+=)");
                 // The text after the last '=' is taken. A component without '=' is copied whole,
                 // because LastIndexOf returns -1 and +1 gives 0.
                 CompanySubject = subjectComponents[1].Substring(subjectComponents[1].LastIndexOf("=") + 1);
@@ -191,27 +192,30 @@ namespace AgricolaData.ViewModel
             }
             catch (Exception ee)
             {
-                System.Diagnostics.Debugger.Break();
+                // Fewer than five components: none of them is kept, as with a date that fails.
+                CompanySubject = SubjectSerial = CommonNameSubject = null;
+                if (System.Diagnostics.Debugger.IsAttached) System.Diagnostics.Debugger.Break();
             }
         }
 
 
         /// <summary>
         /// Issuer parse by position: component 0 is the common name and component 2 the company.
-        /// Fewer than three components throw and are swallowed.
+        /// Fewer than three components leave both null.
         /// </summary>
         public void setFullIssuer(string Issuer)
         {
             try
             {
                 FullIssuerCertificate = Issuer;
-                string[] subjectComponents = FullIssuerCertificate.Split(',');
+                string[] subjectComponents = Regex.Split(FullIssuerCertificate, @",(?=\s*[\w.]+=)");
                 CompanyIssuer = subjectComponents[2].Substring(subjectComponents[2].LastIndexOf("=") + 1);
                 CompanyIssuerCommonName = subjectComponents[0].Substring(subjectComponents[0].LastIndexOf("=") + 1);
             }
             catch (Exception ee)
             {
-                System.Diagnostics.Debugger.Break();
+                CompanyIssuer = CompanyIssuerCommonName = null;
+                if (System.Diagnostics.Debugger.IsAttached) System.Diagnostics.Debugger.Break();
             }
         }
     }
