@@ -9,7 +9,7 @@ namespace AgricolaData.Models
         public string NumCodigo { get; set; }
         public string NumDescripcion { get; set; }
         /// <summary>
-        /// A decimal holds values beyond the int range that the other codes here use.
+        /// A decimal, so it holds values beyond the int range of susCodigo and ciaCodigo.
         /// </summary>
         public decimal NumUltNumero { get; set; }
         public string NumAutomatica { get; set; }

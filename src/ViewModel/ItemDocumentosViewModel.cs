@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 namespace AgricolaData.ViewModel
 {
     /// <summary>
-    /// Document listing filters and counters. Documents always starts as an empty list.
+    /// Document listing filters and counters. Documentos always starts as an empty list.
     /// </summary>
     public class ListarDocumentosViewModel
     {

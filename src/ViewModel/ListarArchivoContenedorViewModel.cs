@@ -208,9 +208,9 @@ namespace AgricolaData.ViewModel
             try
             {
                 FullIssuerCertificate = Issuer;
-                string[] subjectComponents = Regex.Split(FullIssuerCertificate, @",(?=\s*[\w.]+=)");
-                CompanyIssuer = subjectComponents[2].Substring(subjectComponents[2].LastIndexOf("=") + 1);
-                CompanyIssuerCommonName = subjectComponents[0].Substring(subjectComponents[0].LastIndexOf("=") + 1);
+                string[] issuerComponents = Regex.Split(FullIssuerCertificate, @",(?=\s*[\w.]+=)");
+                CompanyIssuer = issuerComponents[2].Substring(issuerComponents[2].LastIndexOf("=") + 1);
+                CompanyIssuerCommonName = issuerComponents[0].Substring(issuerComponents[0].LastIndexOf("=") + 1);
             }
             catch (Exception ee)
             {
