@@ -4,8 +4,7 @@ using System.Data.Entity.ModelConfiguration;
 namespace AgricolaData.Configuration
 {
     /// <summary>
-    /// Maps reimbursement invoice headers to CONT.DocumentoFacturaReembolso; EF6 picks this up only
-    /// if the context registers it.
+    /// Maps reimbursement invoice headers to CONT.DocumentoFacturaReembolso.
     /// </summary>
     public class DocumentoFacturaReembolsoCabeceraConfig : EntityTypeConfiguration<DocumentoFacturaReembolsoCabecera>
     {

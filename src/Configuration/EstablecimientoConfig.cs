@@ -8,8 +8,7 @@ namespace AgricolaData.Configuration
     {
         public EstablecimientoConfig()
         {
-            // Establecimiento and PuntoVenta live in the CONF schema, not CAT, despite this
-            // folder.
+            // Establecimiento and PuntoVenta live in the CONF schema, not CAT.
             ToTable("Establecimiento", "CONF");
             HasKey(x => x.IdEstablecimiento);
 

@@ -33,7 +33,7 @@ namespace AgricolaData.Entities
         public DateTime? FechaEntrega { get; set; }
 
         /// <summary>
-        /// Carrier is optional on the guide itself.
+        /// Nullable here, but DocumentoGuiaRemisionCabeceraConfig maps the carrier with HasRequired.
         /// </summary>
         public long? IdTransportista { get; set; }
 

@@ -1,7 +1,8 @@
 namespace AgricolaData.Entities
 {
     /// <summary>
-    /// Tax regime lookup referenced by credit and debit notes through IdRegimen.
+    /// Tax regime lookup, referenced through IdRegimen by companies, persons, billing orders and
+    /// document headers.
     /// </summary>
     public class Regimen:CrudAuditoria
     {

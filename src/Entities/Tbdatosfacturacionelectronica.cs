@@ -3,7 +3,8 @@ using System;
 namespace AgricolaData.Entities
 {
     /// <summary>
-    /// Signing certificate data, as CertificateInformation reads it from a signed XML.
+    /// Signing certificate data: the fields CertificateInformation parses from the certificate's
+    /// subject, issuer and validity dates.
     /// </summary>
     public class Tbdatosfacturacionelectronica
     {

@@ -3,8 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace AgricolaData.Entities
 {
     /// <summary>
-    /// Item type catalog. It is not partial, unlike most entities here, so it cannot be extended in
-    /// another file.
+    /// Item type catalog.
     /// </summary>
     public class TipoItem : CrudAuditoria
     {

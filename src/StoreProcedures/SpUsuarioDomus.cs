@@ -7,7 +7,7 @@ namespace AgricolaData.StoreProcedures
 {
     public class SpUsuarioDomus
     {
-        private ApplicationDbContext _context = new ApplicationDbContext();
+        private ApplicationDbContext _context;
 
         public SpUsuarioDomus()
         {
