@@ -5,14 +5,13 @@ namespace AgricolaData.Migrations
     internal sealed partial class Configuration
     {
         /// <summary>
-        /// Request context that Seed makes current; none exists when migrations run outside a web
-        /// request, so it stays null.
+        /// Request context that Seed makes current. Nothing assigns it, so it is always null.
         /// </summary>
         private readonly HttpContext _httpContext = null;
 
         /// <summary>
         /// Audit user id stored on the seeded system row.
         /// </summary>
-        private readonly int _empresaId = 0;
+        private readonly int _auditoriaUsuarioId = 0;
     }
 }

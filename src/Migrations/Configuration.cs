@@ -114,12 +114,12 @@ namespace AgricolaData.Migrations
         /// </summary>
         protected override void Seed(ApplicationDbContext context)
         {
-            // Assigned before the seeding steps so HttpContext.Current is already set while they
-            // run.
+            // Nothing assigns _httpContext, so HttpContext.Current is null while the seeding
+            // steps run.
             HttpContext.Current = this._httpContext;
 
             #region Sistemas          
-            this._Sistemas(context, this._empresaId);
+            this._Sistemas(context, this._auditoriaUsuarioId);
             #endregion
 
             #region Roles

@@ -8,18 +8,18 @@ namespace AgricolaData.Migrations
     public sealed class JALVOTEC_000021 : DbMigration, System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata
     {
         private readonly global::System.Resources.ResourceManager Resources;
-        System.String System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.Id
+        string System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.Id
         {
             get { return "202208061640439_JALVOTEC_00.00.21"; }
         }
         
         
-        System.String System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.Source
+        string System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.Source
         {
             get { return null; }
         }
         
-        System.String System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.Target
+        string System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.Target
         {
             get { return Resources.GetString("Target"); }
         }

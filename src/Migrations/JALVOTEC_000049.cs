@@ -13,8 +13,8 @@ namespace AgricolaData.Migrations {
             // so a header can exist without a carrier or a related document. Every other link is
             // required and must point to an existing row. Each link column gets its own index in
             // Up. Columns with unicode: false are non-Unicode strings, sized for codes, numbers and
-            // addresses. PuntoPartida, PuntoLlegada, Observacion, DestinatarioRazonSocial and the
-            // file paths stay Unicode.
+            // addresses. PuntoPartida, PuntoLlegada, Placa, Observacion, DestinatarioRazonSocial and
+            // the file paths stay Unicode.
             CreateTable(
                 "CONT.DocumentoGuiaRemisionCabecera",
                 c => new {

@@ -8,7 +8,7 @@ namespace AgricolaData.Migrations
         public override void Up()
         {
             // Precision 18, scale 2 allows at most 16 integer digits, e.g. 9999999999999999.99.
-            // The column is nullable, so existing headers read NULL rather than zero.
+            // Both columns are nullable, so existing headers read NULL rather than zero.
             AddColumn("CONT.DocumentoCabecera", "ComprobantevSubtotalIva8", c => c.Decimal(precision: 18, scale: 2));
             AddColumn("CONT.DocumentoCabecera", "ComprobantevSubtotalIva14", c => c.Decimal(precision: 18, scale: 2));
         }

@@ -8,7 +8,7 @@ namespace AgricolaData.Migrations
     [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
     public sealed partial class JALVOTEC_000085 : IMigrationMetadata
     {
-        private readonly ResourceManager Resources = new global::System.Resources.ResourceManager(typeof(JALVOTEC_000085));
+        private readonly ResourceManager Resources = new ResourceManager(typeof(JALVOTEC_000085));
         
         string IMigrationMetadata.Id
         {

@@ -12,8 +12,8 @@ namespace AgricolaData.Migrations.OtrosSistemas
             // supply a value. Values longer than a column's maxLength fail on save;
             // ClaveCertificado, for example, is capped at 20 characters. precision 0 stores
             // date-times without fractional seconds. In this and the other tables that have both
-            // columns, UsuarioIdCreacion is an int while UsuarioIdModif is a string of up to 128
-            // characters.
+            // columns, UsuarioIdCreacion is an int while UsuarioIdModif is a string, of up to 128
+            // characters except in Sis_Documento, where it has no limit.
             CreateTable(
                 "dbo.Sis_InformacionCliente",
                 c => new

@@ -40,7 +40,7 @@ namespace AgricolaData.Migrations.OtrosSistemas
                 .PrimaryKey(t => t.CODCON_DET);
             
             // ID is required and capped at 200 characters, so every link row must carry a
-            // non-empty-capable string value within that length, even though COD_FACTURA and
+            // non-null string of at most 200 characters, even though COD_FACTURA and
             // COD_CONTRATO may both be null.
             CreateTable(
                 "dbo.COM_CONTRATO_FACTURA",
